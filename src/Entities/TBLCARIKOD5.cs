@@ -1,6 +1,6 @@
 using System.ComponentModel.DataAnnotations;
 using System.ComponentModel.DataAnnotations.Schema;
-using Alpata.Model.General;
+using Telvenor.Model.General;
 
 namespace GalbeLor.ErpClient.Model.Entities;
 
