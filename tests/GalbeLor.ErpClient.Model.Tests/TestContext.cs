@@ -44,6 +44,8 @@ public class TestContext(SqliteConnection connection) : DbContext
         model.Entity<TBLCARIKOD5>();
         model.Entity<TBLCARIPLASIYER>();
         model.Entity<TBLKASAMAS>();
+        // TBLMCEK stays out: with it, VwSfaMCek would map as its derived table rather than the
+        // whole view.
         model.Entity<TBLMSEN>();
         model.Entity<ProjeKodFilter>();
         model.Entity<RiskFilter>();
