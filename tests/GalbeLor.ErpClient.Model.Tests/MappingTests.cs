@@ -54,10 +54,12 @@ public class MappingTests : IDisposable
 
         Assert.Equal("Acme Ltd", Single($"SELECT CARI_ISIM AS Value FROM TBLCASABIT"));
         Assert.Equal("FAT-1", Single($"SELECT BELGE_NO AS Value FROM TBLCAHAR"));
-        Assert.DoesNotContain("CASABITEK", Columns("TBLCASABIT"));
-        Assert.DoesNotContain("EFATURAMUKELLEF", Columns("TBLCASABIT"));
-        Assert.DoesNotContain("DEKONT", Columns("TBLCAHAR"));
-        Assert.DoesNotContain("BNKHESTRA", Columns("TBLCAHAR"));
+        var accountColumns = Columns("TBLCASABIT");
+        Assert.DoesNotContain("CASABITEK", accountColumns);
+        Assert.DoesNotContain("EFATURAMUKELLEF", accountColumns);
+        var movementColumns = Columns("TBLCAHAR");
+        Assert.DoesNotContain("DEKONT", movementColumns);
+        Assert.DoesNotContain("BNKHESTRA", movementColumns);
         Assert.DoesNotContain("TBLSTHAR", Columns("TBLFATUIRS"));
     }
 
