@@ -40,7 +40,7 @@ public class TBLBNKHESTRA : NetsisBase
     public string ENTEGREFKEY{ get; set; }
 
     [Key]
-    public float? INCKEYNO { get; set; }
+    public int? INCKEYNO { get; set; }
 
     public double TUTAR { get; set; }
 
