@@ -15,9 +15,4 @@ public class NetsisBase : IDisposable
     protected virtual void Dispose(bool disposing)
     {
     }
-
-    ~NetsisBase()
-    {
-        Dispose(false);
-    }
 }
