@@ -10,9 +10,9 @@ namespace GalbeLor.ErpClient.Model.Entities
 
     {
         [Key]
-        public long Id { get; set; } = default!;
-        public IntegrationType Type { get; set; } = default!;
-        public long DestTokenId { get; set; } = default!;
+        public long Id { get; set; }
+        public IntegrationType Type { get; set; }
+        public long DestTokenId { get; set; }
         public string Filter { get; set; } = default!;
 
 
